@@ -26,7 +26,7 @@ namespace LightSwitchApplication
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        private global::Microsoft.LightSwitch.IApplication<global::DataWorkspace> Application
+        private global::Microsoft.LightSwitch.IApplication<global::LightSwitchApplication.DataWorkspace> Application
         {
             get
             {
@@ -37,13 +37,13 @@ namespace LightSwitchApplication
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        private global::DataWorkspace DataWorkspace
+        private global::LightSwitchApplication.DataWorkspace DataWorkspace
         {
             get
             {
                 // Reaches the workspace through this record's entity set, then that set's data
                 // service, so the result depends on which set the record belongs to.
-                return ((global::DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.ExternalProduct>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.ExternalProduct>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.ExternalProduct, global::LightSwitchApplication.ExternalProduct.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.ExternalProduct>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.ExternalProduct>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.ExternalProduct, global::LightSwitchApplication.ExternalProduct.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
             }
         }
         

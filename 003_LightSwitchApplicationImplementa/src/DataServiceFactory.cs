@@ -17,11 +17,11 @@ namespace LightSwitchApplication.Implementation
         {
             if ((dataServiceType == typeof(LightSwitchApplication.ApplicationData)))
             {
-                return new LightSwitchApplication.Implementation.ApplicationDataService();
+                return new LightSwitchApplication.ApplicationDataService();
             }
             if ((dataServiceType == typeof(LightSwitchApplication.WCF_RIA_ServiceData)))
             {
-                return new LightSwitchApplication.Implementation.WCF_RIA_ServiceDataService();
+                return new LightSwitchApplication.WCF_RIA_ServiceDataService();
             }
             return base.CreateDataService(dataServiceType);
         }

@@ -29,7 +29,7 @@ namespace LightSwitchApplication.Implementation
         {
             // Application.Current must already be set by the application factory; if it is not,
             // this returns whatever the property holds at that time.
-            return LightSwitchApplication.Implementation.Application.Current;
+            return LightSwitchApplication.Application.Current;
         }
     }
 }
