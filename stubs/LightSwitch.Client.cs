@@ -25,7 +25,6 @@ namespace Microsoft.LightSwitch.Client
 {
     public interface IClientApplication : IApplication, IModule
     {
-        IApplicationDefinition Definition { get; }
         IClientApplicationDetails Details { get; }
     }
 
@@ -371,12 +370,9 @@ namespace Microsoft.LightSwitch.Framework.Client
     {
         protected ClientApplication(IApplicationDefinition applicationDefinition)
         {
-            Definition = applicationDefinition;
         }
 
         public static IClientApplication Current => global::Microsoft.LightSwitch.Framework.Client.ClientApplication.Current;
-
-        public IApplicationDefinition Definition { get; }
 
         public abstract IDataWorkspace CreateDataWorkspace();
 

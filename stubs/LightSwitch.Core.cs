@@ -19,7 +19,6 @@ namespace Microsoft.LightSwitch
 {
     public interface IExecutable
     {
-        bool CanExecute { get; }
         void Execute();
     }
 

@@ -590,13 +590,9 @@ namespace Microsoft.LightSwitch.Details.Framework
                 this.args = args;
             }
 
-            private Exception Refusal => method.entry.CanInvoke(method.details, args, new InvalidOperationException(method.entry.Name + " cannot run now."));
-
-            public bool CanExecute => Refusal == null;
-
             public void Execute()
             {
-                var refusal = Refusal;
+                var refusal = method.entry.CanInvoke(method.details, args, new InvalidOperationException(method.entry.Name + " cannot run now."));
                 if (refusal != null)
                 {
                     throw refusal;

@@ -320,10 +320,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
 
         protected ServerDataServiceImplementation(IDataService dataService)
         {
-            DataService = dataService;
         }
-
-        protected IDataService DataService { get; }
 
         protected TObjectContext ObjectContext => objectContext ??= CreateObjectContext();
 
