@@ -338,7 +338,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         {
             internal readonly Action<TScreen, ScreenValidationResultsBuilder> Validate;
             internal readonly Func<TDetails, object[], IDataServiceQueryable> CreateQuery;
-            internal readonly Action<TScreen> SelectionChanged;
             internal readonly Action<TScreen, NotifyCollectionChangedEventArgs> OnCollectionChanged;
             internal readonly Action<TScreen, bool> OnLoaded;
 
@@ -347,7 +346,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             {
                 Validate = validate;
                 CreateQuery = createQuery;
-                SelectionChanged = selectionChanged;
                 OnCollectionChanged = onCollectionChanged;
                 OnLoaded = onLoaded;
             }

@@ -149,7 +149,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
     internal interface IEntityDetailsInternal
     {
-        object Entity { get; }
         IEntityImplementation Implementation { get; }
         bool IsDeleted { get; }
         void Attach(IEntityImplementation implementation);
@@ -164,7 +163,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public EntitySet<TEntity> EntitySet => entitySet;
 
-        public TEntity Entity => (TEntity)Owner;
+        internal TEntity Entity => (TEntity)Owner;
 
         internal IEntityImplementation Implementation => implementation;
 
@@ -201,8 +200,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             entitySet.Details.DataService.Details.Implementation.Delete(implementation);
         }
-
-        object IEntityDetailsInternal.Entity => Owner;
 
         IEntityImplementation IEntityDetailsInternal.Implementation => implementation;
 

@@ -113,13 +113,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
 
         public string Name { get; }
 
-        bool IOperationEntry.CanExecute(object dataService, bool result) => canExecute == null ? result : canExecute((TDataService)dataService, result);
+        bool IOperationEntry.CanExecute(object dataService, bool result) => canExecute((TDataService)dataService, result);
 
-        void IOperationEntry.Executing(object dataService, object[] args) => executing?.Invoke((TDataService)dataService, args);
+        void IOperationEntry.Executing(object dataService, object[] args) => executing((TDataService)dataService, args);
 
-        void IOperationEntry.Executed(object dataService, object[] args) => executed?.Invoke((TDataService)dataService, args);
+        void IOperationEntry.Executed(object dataService, object[] args) => executed((TDataService)dataService, args);
 
-        void IOperationEntry.Failed(object dataService, object[] args, Exception ex) => failed?.Invoke((TDataService)dataService, args, ex);
+        void IOperationEntry.Failed(object dataService, object[] args, Exception ex) => failed((TDataService)dataService, args, ex);
     }
 
     public sealed class QueryOperationEntry<TDataService, TEntity> : OperationEntry<TDataService>, IQueryOperationEntry
@@ -136,12 +136,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
 
         List<object> IQueryOperationEntry.Preprocess(object dataService, object[] args, IEnumerable<object> entities)
         {
-            IQueryable query = entities.Cast<TEntity>().ToList().AsQueryable();
-            if (preprocessQuery != null)
-            {
-                query = preprocessQuery((TDataService)dataService, args.Append(query).ToArray());
-            }
-            return query.Cast<object>().ToList();
+            var query = entities.Cast<TEntity>().ToList().AsQueryable();
+            return preprocessQuery((TDataService)dataService, args.Append(query).ToArray()).Cast<object>().ToList();
         }
     }
 }
@@ -193,7 +189,7 @@ namespace Microsoft.LightSwitch.Server
             var mapping = PartCatalog.For(serverAssembly).GetExportedValue<ITypeMappingProvider>();
             var knownTypes = entitySets.Select(s => mapping.GetImplementationType(s.EntityType)).ToList();
             var message = ServiceMessage.Read(request, knownTypes);
-            var reply = new ServiceMessage { Operation = message.Operation };
+            var reply = new ServiceMessage();
             try
             {
                 reply.Values = message.Operation == "SubmitChanges"
