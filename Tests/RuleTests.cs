@@ -59,11 +59,11 @@ public class RuleTests : Session
     }
 
     [Fact]
-    public void ACombinedEditOfAnInternalRowWritesToTheInternalTableOnly()
+    public void ACombinedEditWritesToTheRowItsIdCameFromOnly()
     {
-        Run("open 2", "add Name=Bolt Quantity=12", "save", "open 1", "add Name=Bolt Quantity=12", "save");
-        Run("open 3", "edit 1 Name=Screw", "save");
+        Run("open 2", "add Name=Bolt Quantity=12", "save", "open 1", "add Name=Bolt Quantity=12", "add Id=-3 Name=Nut Quantity=1", "add Id=-2 Name=Gear Quantity=2", "save");
+        Run("open 3", "edit 1 Name=Screw", "edit 2 Name=Washer", "save");
         Assert.Equal(new[] { "opened Editable Internal Products Grid", "1 Id=1 Name=Screw Quantity=12" }, Run("open 2", "list"));
-        Assert.Equal(new[] { "opened Editable External Products Grid", "1 Id=1 Name=Bolt Quantity=12" }, Run("open 1", "list"));
+        Assert.Equal(new[] { "opened Editable External Products Grid", "1 Id=-3 Name=Washer Quantity=1", "2 Id=-2 Name=Gear Quantity=2", "3 Id=1 Name=Bolt Quantity=12" }, Run("open 1", "list"));
     }
 }

@@ -41,7 +41,7 @@ namespace WCF_RIA_Project
                 }
                 else
                 {
-                    var row = context.ExternalProducts.Find(product.ID / 2) ?? throw new InvalidOperationException("No product has ID " + product.ID + ".");
+                    var row = context.ExternalProducts.Find((product.ID - 1) / 2) ?? throw new InvalidOperationException("No product has ID " + product.ID + ".");
                     row.Name = product.Name;
                     row.Quantity = product.Quantity;
                 }
