@@ -103,11 +103,10 @@ namespace Microsoft.LightSwitch.Model
 
     public interface IApplicationDefinition
     {
-        string Name { get; }
         IList<IModuleDefinition> Modules { get; }
     }
 
-    /// <summary>The model read from the fragments: application, modules and their screens, in order.</summary>
+    /// <summary>The model read from the fragments: modules and their screens, in order.</summary>
     public sealed class ApplicationDefinition : IApplicationDefinition
     {
         private sealed class ScreenDefinition : IScreenDefinition
@@ -122,7 +121,6 @@ namespace Microsoft.LightSwitch.Model
             public IList<IScreenDefinition> Screens { get; } = new List<IScreenDefinition>();
         }
 
-        public string Name { get; private set; }
         public IList<IModuleDefinition> Modules { get; } = new List<IModuleDefinition>();
 
         public static ApplicationDefinition Load(IEnumerable<Stream> fragments)
@@ -131,7 +129,6 @@ namespace Microsoft.LightSwitch.Model
             foreach (var fragment in fragments)
             {
                 var root = XDocument.Load(fragment).Root;
-                definition.Name = (string)root.Attribute("Name") ?? definition.Name;
                 foreach (var module in root.Elements("Module"))
                 {
                     var name = (string)module.Attribute("Name");
